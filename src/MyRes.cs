@@ -24,8 +24,7 @@ namespace Main_FS
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager("Main_FS.MyRes", typeof(MyRes).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("Main_FS.MyRes", typeof(MyRes).Assembly);
                 }
                 return resourceMan;
             }

@@ -23,8 +23,7 @@ namespace Main_FS.Properties
             {
                 if (object.ReferenceEquals(resourceMan, null))
                 {
-                    ResourceManager manager = new ResourceManager("Main_FS.Properties.Resources", typeof(Resources).Assembly);
-                    resourceMan = manager;
+                    resourceMan = new ResourceManager("Main_FS.Properties.Resources", typeof(Resources).Assembly);
                 }
                 return resourceMan;
             }
